@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics;
+namespace yeas
+{
+    public partial class AboutBox1 : System.Windows.Forms.Form
+    {
+        [DebuggerNonUserCode()]
+        public AboutBox1()
+        {
+            Load += AboutBox1_Load;
+
+            // This call is required by the Windows Form Designer.
+            InitializeComponent();
+        }
+
+        private void AboutBox1_Load(object sender, EventArgs e)
+        {
+            // The title and version come from the assembly's attributes.
+            Text = "About " + My.MyProject.Application.Info.Title;
+            LabelProductName.Text = My.MyProject.Application.Info.Title;
+            LabelVersion.Text = "Version " + My.MyProject.Application.Info.Version.ToString();
+        }
+
+        private void OKButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
