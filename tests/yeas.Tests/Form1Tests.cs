@@ -105,5 +105,81 @@ namespace yeas.Tests
                 form.Dispose();
             }
         }
+        // These need the page engine stand-in: MONO_BROWSER_ENGINE=webkit, as the README's commands set it.
+        [Theory]
+        [InlineData(1, "http://www.demonoid.com/files/?category=0&subcategory=All&quality=All&seeded=0&external=2&query=a%20b%26c%2Fd&uid=0&sort=")]
+        [InlineData(2, "http://bitsoup.org/browse.php?search=a%20b%26c%2Fd&cat=0")]
+        [InlineData(3, "http://thepiratebay.org/search/a%20b%26c%2Fd/0/99/0")]
+        public void SearchButtons_NavigateToTheirSite_WithThePhraseEscaped(int button, string address)
+        {
+            var form = My.MyProject.Forms.Form1;
+            try
+            {
+                form.Show();
+                form.TextBox1.Text = "a b&c/d";
+
+                new[] { form.Button1, form.Button2, form.Button3 }[button - 1].PerformClick();
+
+                Assert.Equal(address, form.WebBrowser1.Url.OriginalString);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Button1_WithAnEmptyBox_NavigatesWithAnEmptyQuery()
+        {
+            var form = My.MyProject.Forms.Form1;
+            try
+            {
+                form.Show();
+
+                form.Button1.PerformClick();
+
+                Assert.Contains("&query=&uid=0", form.WebBrowser1.Url.OriginalString);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Button4_ShowsTheNotice_ThenNavigatesToTheForumTopic()
+        {
+            var form = My.MyProject.Forms.Form1;
+            Uri urlWhileNoticeShown = new Uri("about:unset");
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Text == "Notice.")
+                    {
+                        Application.Idle -= idle;
+                        urlWhileNoticeShown = form.WebBrowser1.Url;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            try
+            {
+                form.Show();
+                Application.Idle += idle;
+
+                form.Button4.PerformClick();
+
+                Assert.Null(urlWhileNoticeShown);
+                Assert.Equal("http://www.forum.example/forum/?showtopic=10159", form.WebBrowser1.Url.OriginalString);
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                form.Dispose();
+            }
+        }
     }
 }
