@@ -17,9 +17,10 @@ namespace yeas
         private void AboutBox1_Load(object sender, EventArgs e)
         {
             // The title and version come from the assembly's attributes.
-            Text = "About " + My.MyProject.Application.Info.Title;
-            LabelProductName.Text = My.MyProject.Application.Info.Title;
-            LabelVersion.Text = "Version " + My.MyProject.Application.Info.Version.ToString();
+            var info = My.MyProject.Application.Info;
+            Text = "About " + info.Title;
+            LabelProductName.Text = info.Title;
+            LabelVersion.Text = "Version " + info.Version.ToString();
         }
 
         private void OKButton_Click(object sender, EventArgs e)

@@ -58,8 +58,7 @@ namespace yeas.Tests
         [Fact]
         public void PictureBox2_MinimizesTheWindow()
         {
-            var form = My.MyProject.Forms.Form1;
-            try
+            using (var form = My.MyProject.Forms.Form1)
             {
                 form.Show();
 
@@ -72,17 +71,12 @@ namespace yeas.Tests
                 }
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
             }
-            finally
-            {
-                form.Dispose();
-            }
         }
 
         [Fact]
         public void PictureBox4_ShowsTheAboutBox_AnewAfterOkClosedIt()
         {
-            var form = My.MyProject.Forms.Form1;
-            try
+            using (var form = My.MyProject.Forms.Form1)
             {
                 form.Show();
 
@@ -96,15 +90,14 @@ namespace yeas.Tests
                 Assert.True(about.IsDisposed);
 
                 Click(form.PictureBox4);
-                Assert.NotSame(about, My.MyProject.Forms.AboutBox1);
-                Assert.True(My.MyProject.Forms.AboutBox1.Visible);
-            }
-            finally
-            {
-                My.MyProject.Forms.AboutBox1.Dispose();
-                form.Dispose();
+                using (var again = My.MyProject.Forms.AboutBox1)
+                {
+                    Assert.NotSame(about, again);
+                    Assert.True(again.Visible);
+                }
             }
         }
+
         // These need the page engine stand-in: MONO_BROWSER_ENGINE=webkit, as the README's commands set it.
         [Theory]
         [InlineData(1, "http://www.demonoid.com/files/?category=0&subcategory=All&quality=All&seeded=0&external=2&query=a%20b%26c%2Fd&uid=0&sort=")]
@@ -112,8 +105,7 @@ namespace yeas.Tests
         [InlineData(3, "http://thepiratebay.org/search/a%20b%26c%2Fd/0/99/0")]
         public void SearchButtons_NavigateToTheirSite_WithThePhraseEscaped(int button, string address)
         {
-            var form = My.MyProject.Forms.Form1;
-            try
+            using (var form = My.MyProject.Forms.Form1)
             {
                 form.Show();
                 form.TextBox1.Text = "a b&c/d";
@@ -122,27 +114,18 @@ namespace yeas.Tests
 
                 Assert.Equal(address, form.WebBrowser1.Url.OriginalString);
             }
-            finally
-            {
-                form.Dispose();
-            }
         }
 
         [Fact]
         public void Button1_WithAnEmptyBox_NavigatesWithAnEmptyQuery()
         {
-            var form = My.MyProject.Forms.Form1;
-            try
+            using (var form = My.MyProject.Forms.Form1)
             {
                 form.Show();
 
                 form.Button1.PerformClick();
 
                 Assert.Contains("&query=&uid=0", form.WebBrowser1.Url.OriginalString);
-            }
-            finally
-            {
-                form.Dispose();
             }
         }
 
