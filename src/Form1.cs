@@ -13,8 +13,7 @@ namespace yeas
         {
             // Every instance is added to a shared static list of weak references, so the list is
             // locked before adding; weak references keep the list from holding closed forms alive.
-            List<WeakReference> _ENCList = __ENCList;
-            lock (_ENCList)
+            lock (__ENCList)
             {
                 __ENCList.Add(new WeakReference(this));
             }
