@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Resources;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -32,8 +31,7 @@ namespace yeas.My.Resources
             {
                 if (object.ReferenceEquals(Resources.resourceMan, null))
                 {
-                    ResourceManager manager2 = new ResourceManager("yeas.Resources", typeof(Resources).Assembly);
-                    Resources.resourceMan = manager2;
+                    Resources.resourceMan = new ResourceManager("yeas.Resources", typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
@@ -63,8 +61,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("close", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("close", Resources.resourceCulture);
             }
         }
 
@@ -75,8 +72,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("closereal", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("closereal", Resources.resourceCulture);
             }
         }
 
@@ -87,8 +83,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("maximize", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("maximize", Resources.resourceCulture);
             }
         }
 
@@ -99,8 +94,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("mid", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("mid", Resources.resourceCulture);
             }
         }
 
@@ -111,8 +105,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("minimize", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("minimize", Resources.resourceCulture);
             }
         }
 
@@ -123,8 +116,7 @@ namespace yeas.My.Resources
         {
             get
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("redo", Resources.resourceCulture));
-                return (Bitmap)objectValue;
+                return (Bitmap)Resources.ResourceManager.GetObject("redo", Resources.resourceCulture);
             }
         }
         private static CultureInfo resourceCulture;
