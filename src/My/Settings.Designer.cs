@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace yeas.My
@@ -18,11 +17,10 @@ namespace yeas.My
         private static MySettings defaultInstance;
         private static object addedHandlerLockObject;
 
-        // Methods
         static MySettings()
         {
             MySettings.defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
-            MySettings.addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+            MySettings.addedHandlerLockObject = new object();
         }
 
         [DebuggerNonUserCode()]
@@ -39,26 +37,18 @@ namespace yeas.My
             }
         }
 
-        // Properties
         public static MySettings Default
         {
             get
             {
-                bool flag = !MySettings.addedHandler;
-                if (flag)
+                if (!MySettings.addedHandler)
                 {
-                    object objectValue = RuntimeHelpers.GetObjectValue(MySettings.addedHandlerLockObject);
-                    ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    checked
+                    lock (MySettings.addedHandlerLockObject)
                     {
-                        lock (objectValue)
+                        if (!MySettings.addedHandler)
                         {
-                            flag = !MySettings.addedHandler;
-                            if (flag)
-                            {
-                                MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
-                                MySettings.addedHandler = true;
-                            }
+                            MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
+                            MySettings.addedHandler = true;
                         }
                     }
                 }
@@ -70,7 +60,6 @@ namespace yeas.My
     [HideModuleName(), StandardModule(), DebuggerNonUserCode()]
     internal sealed class MySettingsProperty
     {
-        // Properties
         [HelpKeyword("My.Settings")]
         internal static MySettings Settings
         {
